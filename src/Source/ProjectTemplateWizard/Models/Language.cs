@@ -1,0 +1,8 @@
+namespace ProjectTemplateWizard.Models
+{
+    public enum Language
+    {
+        CSharp,
+        Vb
+    }
+}
